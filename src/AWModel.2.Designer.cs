@@ -1,8 +1,8 @@
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace AdventureWorksOData {
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorksModel", Name="ProductModelProductDescription")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorksModel", Name="ProductModelProductDescription")]
     [System.Serializable()]
     public class ProductModelProductDescription : EntityObject {
 
@@ -25,7 +25,7 @@ namespace AdventureWorksOData {
             set {
                 if ((this._ProductModelID != value)) {
                     this.ReportPropertyChanging("ProductModelID");
-                    this._ProductModelID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ProductModelID");
+                    this._ProductModelID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ProductModelID");
                     this.ReportPropertyChanged("ProductModelID");
                 }
             }
@@ -41,7 +41,7 @@ namespace AdventureWorksOData {
             set {
                 if ((this._ProductDescriptionID != value)) {
                     this.ReportPropertyChanging("ProductDescriptionID");
-                    this._ProductDescriptionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ProductDescriptionID");
+                    this._ProductDescriptionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ProductDescriptionID");
                     this.ReportPropertyChanged("ProductDescriptionID");
                 }
             }
@@ -57,7 +57,7 @@ namespace AdventureWorksOData {
             set {
                 if ((this._Culture != value)) {
                     this.ReportPropertyChanging("Culture");
-                    this._Culture = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Culture");
+                    this._Culture = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Culture");
                     this.ReportPropertyChanged("Culture");
                 }
             }
@@ -72,7 +72,7 @@ namespace AdventureWorksOData {
             }
             set {
                 this.ReportPropertyChanging("rowguid");
-                this._rowguid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "rowguid");
+                this._rowguid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "rowguid");
                 this.ReportPropertyChanged("rowguid");
             }
         }
@@ -86,7 +86,7 @@ namespace AdventureWorksOData {
             }
             set {
                 this.ReportPropertyChanging("ModifiedDate");
-                this._ModifiedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ModifiedDate");
+                this._ModifiedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ModifiedDate");
                 this.ReportPropertyChanged("ModifiedDate");
             }
         }
@@ -153,7 +153,7 @@ namespace AdventureWorksOData {
         }
     }
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorksModel", Name="SalesOrderDetail")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorksModel", Name="SalesOrderDetail")]
     [global::System.Serializable()]
     public class SalesOrderDetail : EntityObject {
         public static SalesOrderDetail CreateSalesOrderDetail(global::System.Int32 salesOrderID, global::System.Int32 salesOrderDetailID, global::System.Int16 orderQty, global::System.Int32 productID, global::System.Decimal unitPrice, global::System.Decimal unitPriceDiscount, global::System.Decimal lineTotal, global::System.Guid rowguid, global::System.DateTime modifiedDate) {
@@ -178,7 +178,7 @@ namespace AdventureWorksOData {
             set {
                 if ((this._SalesOrderID != value)) {
                     this.ReportPropertyChanging("SalesOrderID");
-                    this._SalesOrderID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SalesOrderID");
+                    this._SalesOrderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SalesOrderID");
                     this.ReportPropertyChanged("SalesOrderID");
                 }
             }
@@ -194,7 +194,7 @@ namespace AdventureWorksOData {
             set {
                 if ((this._SalesOrderDetailID != value)) {
                     this.ReportPropertyChanging("SalesOrderDetailID");
-                    this._SalesOrderDetailID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SalesOrderDetailID");
+                    this._SalesOrderDetailID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SalesOrderDetailID");
                     this.ReportPropertyChanged("SalesOrderDetailID");
                 }
             }
@@ -209,7 +209,7 @@ namespace AdventureWorksOData {
             }
             set {
                 this.ReportPropertyChanging("OrderQty");
-                this._OrderQty = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "OrderQty");
+                this._OrderQty = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "OrderQty");
                 this.ReportPropertyChanged("OrderQty");
             }
         }
@@ -223,7 +223,7 @@ namespace AdventureWorksOData {
             }
             set {
                 this.ReportPropertyChanging("ProductID");
-                this._ProductID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ProductID");
+                this._ProductID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ProductID");
                 this.ReportPropertyChanged("ProductID");
             }
         }
@@ -237,7 +237,7 @@ namespace AdventureWorksOData {
             }
             set {
                 this.ReportPropertyChanging("UnitPrice");
-                this._UnitPrice = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "UnitPrice");
+                this._UnitPrice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "UnitPrice");
                 this.ReportPropertyChanged("UnitPrice");
             }
         }
@@ -251,7 +251,7 @@ namespace AdventureWorksOData {
             }
             set {
                 this.ReportPropertyChanging("UnitPriceDiscount");
-                this._UnitPriceDiscount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "UnitPriceDiscount");
+                this._UnitPriceDiscount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "UnitPriceDiscount");
                 this.ReportPropertyChanged("UnitPriceDiscount");
             }
         }
@@ -265,7 +265,7 @@ namespace AdventureWorksOData {
             }
             set {
                 this.ReportPropertyChanging("LineTotal");
-                this._LineTotal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "LineTotal");
+                this._LineTotal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "LineTotal");
                 this.ReportPropertyChanged("LineTotal");
             }
         }
@@ -279,7 +279,7 @@ namespace AdventureWorksOData {
             }
             set {
                 this.ReportPropertyChanging("rowguid");
-                this._rowguid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "rowguid");
+                this._rowguid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "rowguid");
                 this.ReportPropertyChanged("rowguid");
             }
         }
@@ -293,7 +293,7 @@ namespace AdventureWorksOData {
             }
             set {
                 this.ReportPropertyChanging("ModifiedDate");
-                this._ModifiedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ModifiedDate");
+                this._ModifiedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ModifiedDate");
                 this.ReportPropertyChanged("ModifiedDate");
             }
         }

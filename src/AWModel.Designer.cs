@@ -1,10 +1,21 @@
 using System;
 using System.ComponentModel;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+
+[assembly: EdmSchemaAttribute()]
+[assembly: EdmRelationshipAttribute("AdventureWorksModel", "FK_CustomerAddress_Address_AddressID", "Address", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(AdventureWorksOData.Address), "CustomerAddress", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AdventureWorksOData.CustomerAddress), true)]
+[assembly: EdmRelationshipAttribute("AdventureWorksModel", "FK_CustomerAddress_Customer_CustomerID", "Customer", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(AdventureWorksOData.Customer), "CustomerAddress", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AdventureWorksOData.CustomerAddress), true)]
+[assembly: EdmRelationshipAttribute("AdventureWorksModel", "FK_SalesOrderHeader_Address_BillTo_AddressID", "Address", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(AdventureWorksOData.Address), "SalesOrderHeader", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AdventureWorksOData.SalesOrderHeader), true)]
+[assembly: EdmRelationshipAttribute("AdventureWorksModel", "FK_SalesOrderHeader_Address_ShipTo_AddressID", "Address", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(AdventureWorksOData.Address), "SalesOrderHeader", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AdventureWorksOData.SalesOrderHeader), true)]
+[assembly: EdmRelationshipAttribute("AdventureWorksModel", "FK_SalesOrderHeader_Customer_CustomerID", "Customer", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(AdventureWorksOData.Customer), "SalesOrderHeader", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AdventureWorksOData.SalesOrderHeader), true)]
+[assembly: EdmRelationshipAttribute("AdventureWorksModel", "FK_SalesOrderDetail_Product_ProductID", "Product", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(AdventureWorksOData.Product), "SalesOrderDetail", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AdventureWorksOData.SalesOrderDetail), true)]
+[assembly: EdmRelationshipAttribute("AdventureWorksModel", "FK_SalesOrderDetail_SalesOrderHeader_SalesOrderID", "SalesOrderHeader", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(AdventureWorksOData.SalesOrderHeader), "SalesOrderDetail", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AdventureWorksOData.SalesOrderDetail), true)]
+[assembly: EdmRelationshipAttribute("AdventureWorksModel", "FK_ProductModelProductDescription_ProductDescription_ProductDescriptionID", "ProductDescription", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(AdventureWorksOData.ProductDescription), "ProductModelProductDescription", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AdventureWorksOData.ProductModelProductDescription), true)]
+[assembly: EdmRelationshipAttribute("AdventureWorksModel", "FK_ProductModelProductDescription_ProductModel_ProductModelID", "ProductModel", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(AdventureWorksOData.ProductModel), "ProductModelProductDescription", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(AdventureWorksOData.ProductModelProductDescription), true)]
 
 namespace AdventureWorksOData
 {
@@ -952,6 +963,192 @@ namespace AdventureWorksOData
 			}
 		}
 
+	}
+	
+	[EdmEntityTypeAttribute(NamespaceName="AdventureWorksModel", Name="Product")]
+	[Serializable()]
+	[DataContractAttribute(IsReference=true)]
+	
+	public class Product : EntityObject
+	{
+		[EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[DataMemberAttribute()]
+		public int ProductID
+		{
+			get
+			{
+				return _ProductID;
+			}
+			set
+			{
+				if (_ProductID != value)
+				{
+					ReportPropertyChanging("ProductID");
+					_ProductID = StructuralObject.SetValidValue(value, "ProductID");
+					ReportPropertyChanged("ProductID");
+				}
+			}
+		}
+		private int _ProductID;
+	}
+	
+	[EdmEntityTypeAttribute(NamespaceName="AdventureWorksModel", Name="ProductCategory")]
+	[Serializable()]
+	[DataContractAttribute(IsReference=true)]
+	
+	public class ProductCategory : EntityObject
+	{
+		[EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[DataMemberAttribute()]
+		public int ProductCategoryID
+		{
+			get
+			{
+				return _ProductCategoryID;
+			}
+			set
+			{
+				if (_ProductCategoryID != value)
+				{
+					ReportPropertyChanging("ProductCategoryID");
+					_ProductCategoryID = StructuralObject.SetValidValue(value, "ProductCategoryID");
+					ReportPropertyChanged("ProductCategoryID");
+				}
+			}
+		}
+		private int _ProductCategoryID;
+	}
+	
+	[EdmEntityTypeAttribute(NamespaceName="AdventureWorksModel", Name="ProductDescription")]
+	[Serializable()]
+	[DataContractAttribute(IsReference=true)]
+	
+	public class ProductDescription : EntityObject
+	{
+		[EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[DataMemberAttribute()]
+		public int ProductDescriptionID
+		{
+			get
+			{
+				return _ProductDescriptionID;
+			}
+			set
+			{
+				if (_ProductDescriptionID != value)
+				{
+					ReportPropertyChanging("ProductDescriptionID");
+					_ProductDescriptionID = StructuralObject.SetValidValue(value, "ProductDescriptionID");
+					ReportPropertyChanged("ProductDescriptionID");
+				}
+			}
+		}
+		private int _ProductDescriptionID;
+	}
+	
+	[EdmEntityTypeAttribute(NamespaceName="AdventureWorksModel", Name="ProductModel")]
+	[Serializable()]
+	[DataContractAttribute(IsReference=true)]
+	
+	public class ProductModel : EntityObject
+	{
+		[EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[DataMemberAttribute()]
+		public int ProductModelID
+		{
+			get
+			{
+				return _ProductModelID;
+			}
+			set
+			{
+				if (_ProductModelID != value)
+				{
+					ReportPropertyChanging("ProductModelID");
+					_ProductModelID = StructuralObject.SetValidValue(value, "ProductModelID");
+					ReportPropertyChanged("ProductModelID");
+				}
+			}
+		}
+		private int _ProductModelID;
+	}
+	
+	[EdmEntityTypeAttribute(NamespaceName="AdventureWorksModel", Name="SalesOrderHeader")]
+	[Serializable()]
+	[DataContractAttribute(IsReference=true)]
+	
+	public class SalesOrderHeader : EntityObject
+	{
+		[EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[DataMemberAttribute()]
+		public int SalesOrderID
+		{
+			get
+			{
+				return _SalesOrderID;
+			}
+			set
+			{
+				if (_SalesOrderID != value)
+				{
+					ReportPropertyChanging("SalesOrderID");
+					_SalesOrderID = StructuralObject.SetValidValue(value, "SalesOrderID");
+					ReportPropertyChanged("SalesOrderID");
+				}
+			}
+		}
+		private int _SalesOrderID;
+		    	
+		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[DataMemberAttribute()]
+		public int CustomerID
+		{
+			get
+			{
+				return _CustomerID;
+			}
+			set
+			{
+				ReportPropertyChanging("CustomerID");
+				_CustomerID = StructuralObject.SetValidValue(value, "CustomerID");
+				ReportPropertyChanged("CustomerID");
+			}
+		}
+		private int _CustomerID;
+		    	
+		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[DataMemberAttribute()]
+		public Nullable<int> BillToAddressID
+		{
+			get
+			{
+				return _BillToAddressID;
+			}
+			set
+			{
+				ReportPropertyChanging("BillToAddressID");
+				_BillToAddressID = StructuralObject.SetValidValue(value, "BillToAddressID");
+				ReportPropertyChanged("BillToAddressID");
+			}
+		}
+		private Nullable<int> _BillToAddressID;
+		    	
+		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[DataMemberAttribute()]
+		public Nullable<int> ShipToAddressID
+		{
+			get
+			{
+				return _ShipToAddressID;
+			}
+			set
+			{
+				ReportPropertyChanging("ShipToAddressID");
+				_ShipToAddressID = StructuralObject.SetValidValue(value, "ShipToAddressID");
+				ReportPropertyChanged("ShipToAddressID");
+			}
+		}
+		private Nullable<int> _ShipToAddressID;
 	}
 
 	#endregion
