@@ -244,7 +244,7 @@ namespace AdventureWorksOData
 	
 	public class Address : EntityObject
 	{
-	  	public static Address CreateAddress(int addressID, string addressLine1, string city, string stateProvince, global::System.String countryRegion, string postalCode, global::System.Guid rowguid, global::System.DateTime modifiedDate)
+	  	public static Address CreateAddress(int addressID, string addressLine1, string city, string stateProvince, string countryRegion, string postalCode, global::System.Guid rowguid, global::System.DateTime modifiedDate)
 		{
 	  		Address address = new Address();
 	  		address.AddressID = addressID;
@@ -348,7 +348,7 @@ namespace AdventureWorksOData
 		    	
 		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[DataMemberAttribute()]
-		public global::System.String CountryRegion
+		public string CountryRegion
 		{
 			get
 			{
@@ -361,7 +361,7 @@ namespace AdventureWorksOData
 				ReportPropertyChanged("CountryRegion");
 			}
 		}
-		private global::System.String _CountryRegion;
+		private string _CountryRegion;
 		    	
 		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[DataMemberAttribute()]
