@@ -16,18 +16,18 @@ namespace EfSqlite
     {
         readonly DbCommand cmd;
         readonly Dictionary<string, string> alias = new Dictionary<string, string>();
-        int nparam;
+        int parameterCount;
 
         public SqlGenerator(DbCommand cmd) { this.cmd = cmd; }
 
-        static string Q(string s) => "\"" + s.Replace("\"", "\"\"") + "\"";
-        static string P(string a, string b) => a == "" ? b : b == "" ? a : a + "." + b;
-        static string N(string path) => path == "" ? "_v" : path;
-        static string Table(EntitySetBase s) => Q(s.Table ?? s.Name);
+        static string Quote(string s) => "\"" + s.Replace("\"", "\"\"") + "\"";
+        static string JoinPath(string a, string b) => a == "" ? b : b == "" ? a : a + "." + b;
+        static string ColumnName(string path) => path == "" ? "_v" : path;
+        static string Table(EntitySetBase s) => Quote(s.Table ?? s.Name);
 
         static IEnumerable<string> Leaves(TypeUsage t) =>
             t.EdmType is StructuralType st
-                ? st.Members.OfType<EdmProperty>().SelectMany(p => Leaves(p.TypeUsage).Select(l => P(p.Name, l)))
+                ? st.Members.OfType<EdmProperty>().SelectMany(p => Leaves(p.TypeUsage).Select(l => JoinPath(p.Name, l)))
                 : new[] { "" };
 
         static TypeUsage Element(DbExpression e) => ((CollectionType)e.ResultType.EdmType).TypeUsage;
@@ -46,20 +46,20 @@ namespace EfSqlite
         {
             switch (tree)
             {
-                case DbQueryCommandTree q: return Rel(q.Query);
+                case DbQueryCommandTree q: return Relational(q.Query);
                 case DbInsertCommandTree i:
                     NoReturning(i.Returning);
                     var sets = i.SetClauses.Cast<DbSetClause>().ToList();
-                    return $"INSERT INTO {Target(i.Target)} ({string.Join(", ", sets.Select(s => Q(((DbPropertyExpression)s.Property).Property.Name)))}) " +
-                           $"VALUES ({string.Join(", ", sets.Select(s => Sc(s.Value)))})";
+                    return $"INSERT INTO {Target(i.Target)} ({string.Join(", ", sets.Select(s => Quote(((DbPropertyExpression)s.Property).Property.Name)))}) " +
+                           $"VALUES ({string.Join(", ", sets.Select(s => Scalar(s.Value)))})";
                 case DbUpdateCommandTree u:
                     NoReturning(u.Returning);
                     var t = Target(u.Target);
-                    var assign = u.SetClauses.Cast<DbSetClause>().Select(s => Q(((DbPropertyExpression)s.Property).Property.Name) + " = " + Sc(s.Value)).ToList();
+                    var assign = u.SetClauses.Cast<DbSetClause>().Select(s => Quote(((DbPropertyExpression)s.Property).Property.Name) + " = " + Scalar(s.Value)).ToList();
                     if (assign.Count == 0) throw new NotSupportedException("UPDATE without SET clauses");
-                    return $"UPDATE {t} SET {string.Join(", ", assign)} WHERE {Sc(u.Predicate)}";
+                    return $"UPDATE {t} SET {string.Join(", ", assign)} WHERE {Scalar(u.Predicate)}";
                 case DbDeleteCommandTree del:
-                    return $"DELETE FROM {Target(del.Target)} WHERE {Sc(del.Predicate)}";
+                    return $"DELETE FROM {Target(del.Target)} WHERE {Scalar(del.Predicate)}";
             }
             throw new NotSupportedException(tree.GetType().Name);
         }
@@ -73,20 +73,20 @@ namespace EfSqlite
             return Table(set);
         }
 
-        string Bind(DbExpressionBinding b) => $"({Rel(b.Expression)}) AS {Q(b.VariableName)}";
+        string Bind(DbExpressionBinding b) => $"({Relational(b.Expression)}) AS {Quote(b.VariableName)}";
 
         string Order(IEnumerable<DbSortClause> keys) =>
-            string.Join(", ", keys.Select(k => Sc(k.Expression) + (k.Ascending ? " ASC" : " DESC")));
+            string.Join(", ", keys.Select(k => Scalar(k.Expression) + (k.Ascending ? " ASC" : " DESC")));
 
         // Collection-valued expression -> SELECT statement
-        string Rel(DbExpression e)
+        string Relational(DbExpression e)
         {
             switch (e)
             {
                 case DbScanExpression s:
-                    return $"SELECT {string.Join(", ", Leaves(Element(s)).Select(Q))} FROM {Table(s.Target)}";
+                    return $"SELECT {string.Join(", ", Leaves(Element(s)).Select(Quote))} FROM {Table(s.Target)}";
                 case DbFilterExpression f:
-                    return $"SELECT * FROM {Bind(f.Input)} WHERE {Sc(f.Predicate)}";
+                    return $"SELECT * FROM {Bind(f.Input)} WHERE {Scalar(f.Predicate)}";
                 case DbProjectExpression p:
                     var cols = new List<string>();
                     Flatten(p.Projection, "", cols);
@@ -94,11 +94,11 @@ namespace EfSqlite
                 case DbSortExpression s:
                     return $"SELECT * FROM {Bind(s.Input)} ORDER BY {Order(s.SortOrder)}";
                 case DbLimitExpression l:
-                    return $"SELECT * FROM ({Rel(l.Argument)}) LIMIT {Sc(l.Limit)}";
+                    return $"SELECT * FROM ({Relational(l.Argument)}) LIMIT {Scalar(l.Limit)}";
                 case DbGroupByExpression g when g.Keys.Count == 0: // Count()
-                    var names = ((RowType)Element(g).EdmType).Properties.Select(x => Q(x.Name)).ToList();
+                    var names = ((RowType)Element(g).EdmType).Properties.Select(x => Quote(x.Name)).ToList();
                     var items = g.Aggregates.Select(Aggregate).Select((x, i) => x + " AS " + names[i]);
-                    return $"SELECT {string.Join(", ", items)} FROM ({Rel(g.Input.Expression)}) AS {Q(g.Input.VariableName)}";
+                    return $"SELECT {string.Join(", ", items)} FROM ({Relational(g.Input.Expression)}) AS {Quote(g.Input.VariableName)}";
             }
             throw new NotSupportedException("relational " + e.ExpressionKind);
         }
@@ -107,7 +107,7 @@ namespace EfSqlite
         {
             var f = (DbFunctionAggregate)a;
             var name = f.Function.Name == "BigCount" ? "COUNT" : f.Function.Name.ToUpperInvariant();
-            return $"{name}({string.Join(", ", f.Arguments.Select(Sc))})";
+            return $"{name}({string.Join(", ", f.Arguments.Select(Scalar))})";
         }
 
         // Projection -> list of "expr AS "path""
@@ -116,20 +116,20 @@ namespace EfSqlite
             if (e is DbNewInstanceExpression n)
             {
                 var props = ((StructuralType)n.ResultType.EdmType).Members.OfType<EdmProperty>().ToList();
-                for (int i = 0; i < props.Count; i++) Flatten(n.Arguments[i], P(prefix, props[i].Name), cols);
+                for (int i = 0; i < props.Count; i++) Flatten(n.Arguments[i], JoinPath(prefix, props[i].Name), cols);
             }
             else if (e.ResultType.EdmType is StructuralType)
-                cols.AddRange(Leaves(e.ResultType).Select(l => Column(e, l) + " AS " + Q(N(P(prefix, l)))));
+                cols.AddRange(Leaves(e.ResultType).Select(l => Column(e, l) + " AS " + Quote(ColumnName(JoinPath(prefix, l)))));
             else
-                cols.Add(Sc(e) + " AS " + Q(N(prefix)));
+                cols.Add(Scalar(e) + " AS " + Quote(ColumnName(prefix)));
         }
 
         // var.p1.p2 (+ leaf suffix) -> "var"."p1.p2.suffix"
         string Column(DbExpression e, string suffix)
         {
-            for (; e is DbPropertyExpression p; e = p.Instance) suffix = P(p.Property.Name, suffix);
+            for (; e is DbPropertyExpression p; e = p.Instance) suffix = JoinPath(p.Property.Name, suffix);
             var v = ((DbVariableReferenceExpression)e).VariableName;
-            return Q(alias.TryGetValue(v, out var a) ? a : v) + "." + Q(N(suffix));
+            return Quote(alias.TryGetValue(v, out var a) ? a : v) + "." + Quote(ColumnName(suffix));
         }
 
         static readonly Dictionary<DbExpressionKind, string> Ops = new Dictionary<DbExpressionKind, string>
@@ -140,22 +140,22 @@ namespace EfSqlite
         };
 
         // Scalar expression -> SQL expression
-        string Sc(DbExpression e)
+        string Scalar(DbExpression e)
         {
             switch (e)
             {
                 case DbPropertyExpression _:
                 case DbVariableReferenceExpression _: return Column(e, "");
                 case DbConstantExpression c:
-                    return AddParameter("c" + nparam++, c.ResultType, c.Value); // every value is bound by the ADO.NET provider
+                    return AddParameter("c" + parameterCount++, c.ResultType, c.Value); // every value is bound by the ADO.NET provider
                 case DbNullExpression _: return "NULL";
                 case DbParameterReferenceExpression r: return "@" + r.ParameterName;
-                case DbBinaryExpression x when Ops.ContainsKey(x.ExpressionKind): return $"({Sc(x.Left)} {Ops[x.ExpressionKind]} {Sc(x.Right)})";
-                case DbNotExpression n: return $"(NOT {Sc(n.Argument)})";
-                case DbIsNullExpression n: return $"({Sc(n.Argument)} IS NULL)";
-                case DbCastExpression c: return Sc(c.Argument);
+                case DbBinaryExpression x when Ops.ContainsKey(x.ExpressionKind): return $"({Scalar(x.Left)} {Ops[x.ExpressionKind]} {Scalar(x.Right)})";
+                case DbNotExpression n: return $"(NOT {Scalar(n.Argument)})";
+                case DbIsNullExpression n: return $"({Scalar(n.Argument)} IS NULL)";
+                case DbCastExpression c: return Scalar(c.Argument);
                 case DbFunctionExpression f:
-                    var args = f.Arguments.Select(Sc).ToList();
+                    var args = f.Arguments.Select(Scalar).ToList();
                     switch (f.Function.Name)
                     {
                         case "IndexOf": return $"INSTR({args[1]}, {args[0]})"; // StartsWith/Contains/EndsWith
